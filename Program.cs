@@ -1,7 +1,7 @@
-// Does Unity's part: builds the player and the camera, then plays a frame per argument.
+// Does Unity's part: plays a frame per argument.
 using UnityEngine;
 
-var player = new Mov { mov = Vector3.UnitX, speed = 0.5f, jumpForce = 5 };
+var player = new Mov { mov = Vector3.UnitX, speed = 25, jumpForce = 5 };
 player.components.Add(new Rigidbody2D());
 var camera = new Camera { jugador = player, Offset = new(0, 1, -10) };
 player.SendMessage("Start");

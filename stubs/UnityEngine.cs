@@ -1,4 +1,4 @@
-// A plain stand-in for Unity: only what the scripts in src/ use.
+// A plain stand-in for Unity.
 global using Vector3 = System.Numerics.Vector3;
 global using Vector2 = System.Numerics.Vector2;
 using System.Reflection;
@@ -21,6 +21,8 @@ public static class Input
    public static bool GetKey(KeyCode k) => key == k;
    public static bool GetKeyDown(KeyCode k) => key == k;
 }
+
+public static class Time { public static float deltaTime = 0.02f; }
 
 public enum ForceMode2D { Impulse }
 

@@ -23,14 +23,14 @@ public class Mov : MonoBehaviour
       if (Input.GetKey(KeyCode.A))
       {
          hor = -1;
-         transform.position = transform.position + (mov * speed * hor);
+         transform.position = transform.position + (mov * speed * hor * Time.deltaTime);
 
       }
 
       if (Input.GetKey(KeyCode.D))
       {
          hor = +1;
-         transform.position = transform.position + (mov * speed * hor);
+         transform.position = transform.position + (mov * speed * hor * Time.deltaTime);
 
       }
       //Salto del jugador
